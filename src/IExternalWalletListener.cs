@@ -19,4 +19,10 @@ namespace Com.Razorpay
         [Register("onExternalWalletSelected", "(Ljava/lang/String;Lcom/razorpay/PaymentData;)V", "GetOnExternalWalletSelected_Ljava_lang_String_Lcom_razorpay_PaymentData_Handler:Com.Razorpay.IExternalWalletListenerInvoker, RazorPayBindingForXamarin")]
         void OnExternalWalletSelected(string p0, global::Com.Razorpay.PaymentData p1);
     }
+
+    internal static class IExternalWalletListenerInvoker
+    {
+        static Delegate GetOnExternalWalletSelected_Ljava_lang_String_Lcom_razorpay_PaymentData_Handler() =>
+            (IExternalWalletListener __this, string p0, PaymentData p1) => __this.OnExternalWalletSelected(p0, p1);
+    }
 }

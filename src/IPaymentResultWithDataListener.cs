@@ -32,4 +32,13 @@ namespace Com.Razorpay
         [Register("onPaymentSuccess", "(Ljava/lang/String;Lcom/razorpay/PaymentData;)V", "GetOnPaymentSuccess_Ljava_lang_String_Lcom_razorpay_PaymentData_Handler:Com.Razorpay.IPaymentResultWithDataListenerInvoker, RazorPayBindingForXamarin")]
         void OnPaymentSuccess(string p0, PaymentData p1);
     }
+
+    internal static class IPaymentResultWithDataListenerInvoker
+    {
+        static Delegate GetOnPaymentError_ILjava_lang_String_Lcom_razorpay_PaymentData_Handler() =>
+            (IPaymentResultWithDataListener __this, int p0, string p1, PaymentData p2) => __this.OnPaymentError(p0, p1, p2);
+
+        static Delegate GetOnPaymentSuccess_Ljava_lang_String_Lcom_razorpay_PaymentData_Handler() =>
+            (IPaymentResultWithDataListener __this, string p0, PaymentData p1) => __this.OnPaymentSuccess(p0, p1);
+    }
 }

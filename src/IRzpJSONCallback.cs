@@ -15,4 +15,10 @@ namespace Com.Razorpay
         [Register("onResponse", "(Lorg/json/JSONObject;)V", "GetOnResponse_Lorg_json_JSONObject_Handler:Com.Razorpay.IRzpJSONCallbackInvoker, RazorPayBindingForXamarin")]
         void OnResponse(global::Org.Json.JSONObject p0);
     }
+
+    internal static class IRzpJSONCallbackInvoker
+    {
+        static Delegate GetOnResponse_Lorg_json_JSONObject_Handler() =>
+            (IRzpJSONCallback __this, global::Org.Json.JSONObject p0) => __this.OnResponse(p0);
+    }
 }
